@@ -1125,8 +1125,26 @@ namespace CompiledAvaloniaXaml
             return P_46;
         }
 
+        static IPropertyInfo P_47;
+
         internal static object Get_47 (object obj) => ((global::System.Application.UI.ViewModels.ProxyScriptManagePageViewModel)obj).SearchText;
 
         internal static void Set_25 (object obj, object val) => ((global::System.Application.UI.ViewModels.ProxyScriptManagePageViewModel)obj).SearchText = (string)val;
+
+        public static IPropertyInfo CreateGetter_47 ()
+        {
+            if (P_47 is object)
+            {
+                return P_47;
+            }
+
+            P_47 = new ClrPropertyInfo (
+                "SearchText",
+                Get_47,
+                Set_25,
+                typeof (string));
+
+            return P_47;
+        }
     }
 }

@@ -1,6 +1,5 @@
 namespace CompiledAvaloniaXaml
 {
-    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
     public partial class CompiledBrushFactory
     {
         private partial class StackPanelClosure

@@ -8,6 +8,11 @@ namespace CompiledAvaloniaXaml
     [EditorBrowsable(EditorBrowsableState.Never)]
     public partial class CompiledBrushFactory
     {
+        private static XamlIlContext.Context<Styles> CreateContext(IServiceProvider serviceProvider)
+        {
+            return new XamlIlContext.Context<Styles>(serviceProvider);
+        }
+
         private partial class CheckmarkIconBuilder
         {
             /// <summary>

@@ -6,10 +6,9 @@ using Avalonia.Markup.Xaml;
 #nullable enable
 namespace CompiledAvaloniaXaml
 {
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public partial class CompiledBrushFactory
     {
-        private class CheckmarkIconBuilder
+        private partial class CheckmarkIconBuilder
         {
             /// <summary>
             /// Each call returns a new FASymbolIconSource, so callers never share one icon

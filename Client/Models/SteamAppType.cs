@@ -1,0 +1,16 @@
+namespace System.Application.Models;
+
+/// <summary>
+/// The kinds of app a Steam library holds.
+/// </summary>
+public enum SteamAppType
+{
+    Game,
+    Application,
+    Tool,
+    Demo,
+    DLC,
+    Music,
+    Video,
+    Config,
+}

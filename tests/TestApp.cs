@@ -1,0 +1,20 @@
+using Avalonia;
+using Avalonia.Headless;
+using Xunit;
+
+[assembly: AvaloniaTestApplication(typeof(System.Application.Tests.TestApp))]
+
+// ProxyService's test swaps RxApp.MainThreadScheduler, which every test shares.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace System.Application.Tests;
+
+public static class TestApp
+{
+    public static AppBuilder BuildAvaloniaApp()
+    {
+        return AppBuilder.Configure<Avalonia.Application>()
+            .UseSkia()
+            .UseHeadless(new AvaloniaHeadlessPlatformOptions { UseHeadlessDrawing = false });
+    }
+}
