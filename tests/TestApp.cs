@@ -1,5 +1,6 @@
 using Avalonia;
 using Avalonia.Headless;
+using System.Application.UI;
 using Xunit;
 
 [assembly: AvaloniaTestApplication(typeof(System.Application.Tests.TestApp))]
@@ -13,7 +14,7 @@ public static class TestApp
 {
     public static AppBuilder BuildAvaloniaApp()
     {
-        return AppBuilder.Configure<Avalonia.Application>()
+        return AppBuilder.Configure<App>()
             .UseSkia()
             .UseHeadless(new AvaloniaHeadlessPlatformOptions { UseHeadlessDrawing = false });
     }

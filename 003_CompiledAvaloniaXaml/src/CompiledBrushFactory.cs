@@ -1,5 +1,8 @@
 using System;
 using System.ComponentModel;
+using Avalonia.Controls;
+using Avalonia.Markup.Xaml.Templates;
+using Avalonia.Markup.Xaml.XamlIl.Runtime;
 using Avalonia.Media.Immutable;
 using Avalonia.Styling;
 
@@ -8,6 +11,32 @@ namespace CompiledAvaloniaXaml
     [EditorBrowsable(EditorBrowsableState.Never)]
     public partial class CompiledBrushFactory
     {
+        public static Styles Build(IServiceProvider serviceProvider)
+        {
+            var styles = new Styles();
+            Populate(serviceProvider, styles);
+            return styles;
+        }
+
+        /// <summary>
+        /// Puts each builder into the resources as deferred content that is not shared, so every
+        /// lookup runs the builder and gets a new object.
+        /// </summary>
+        public static unsafe void Populate(IServiceProvider serviceProvider, Styles styles)
+        {
+            var context = CreateContext(XamlIlRuntimeHelpers.CreateRootServiceProviderV3(serviceProvider));
+            context.RootObject = styles;
+            context.IntermediateRoot = styles;
+            IDeferredContent Deferred<T>(delegate*<IServiceProvider, object> builder)
+                => XamlIlRuntimeHelpers.DeferredTransformationFactoryV3<T>((IntPtr)builder, context);
+
+            var resources = (ResourceDictionary)styles.Resources;
+            resources.AddNotSharedDeferred("CheckmarkIcon", Deferred<object>(&CheckmarkIconBuilder.BuildCheckmarkIcon));
+            resources.AddNotSharedDeferred("WhiteBrushFirst", Deferred<object>(&CheckmarkIconBuilder.BuildWhiteBrushFirst));
+            resources.AddNotSharedDeferred("WhiteBrushSecond", Deferred<object>(&CheckmarkIconBuilder.BuildWhiteBrushSecond));
+            resources.Add("StackPanel", new ItemsPanelTemplate { Content = Deferred<Control>(&CheckmarkIconBuilder.BuildStackPanel) });
+        }
+
         private static XamlIlContext.Context<Styles> CreateContext(IServiceProvider serviceProvider)
         {
             return new XamlIlContext.Context<Styles>(serviceProvider);
