@@ -1,5 +1,7 @@
+using System.Application.UI.Views;
 using System.Reactive.Concurrency;
 using System.Threading;
+using Avalonia.Controls.ApplicationLifetimes;
 using CompiledAvaloniaXaml;
 using FluentAvalonia.Styling;
 using ReactiveUI;
@@ -18,6 +20,11 @@ public class App : Avalonia.Application
     {
         // Commands hand out their results on Avalonia's UI thread.
         RxApp.MainThreadScheduler = new SynchronizationContextScheduler(SynchronizationContext.Current);
+        if (ApplicationLifetime is IClassicDesktopStyleApplicationLifetime desktop)
+        {
+            desktop.MainWindow = new MainWindow();
+        }
+
         base.OnFrameworkInitializationCompleted();
     }
 }
