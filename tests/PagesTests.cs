@@ -116,7 +116,7 @@ public class PagesTests
     public void LocalAuthPage_BindsTheSearchCommandsAndAuthenticators()
     {
         var qrCode = new MemoryStream();
-        new WriteableBitmap(new PixelSize(4, 4), new Vector(96, 96)).Save(qrCode);
+        new WriteableBitmap(new PixelSize(4, 4), new Vector(96, 96)).Save(qrCode, new PngBitmapEncoderOptions());
         qrCode.Position = 0;
         var authenticator = new MyAuthenticator(Task.FromResult<Stream>(qrCode)) { Name = "Steam", CurrentCode = "12345", CodeCountdown = 30 };
         var auth = new LocalAuthPageViewModel(new ObservableCollection<MyAuthenticator> { authenticator });

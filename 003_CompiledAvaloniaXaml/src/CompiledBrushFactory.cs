@@ -24,6 +24,7 @@ namespace CompiledAvaloniaXaml
         /// </summary>
         public static unsafe void Populate(IServiceProvider serviceProvider, Styles styles)
         {
+            // The deferred factories read the parent stack that the root service provider supplies.
             var context = CreateContext(XamlIlRuntimeHelpers.CreateRootServiceProviderV3(serviceProvider));
             context.RootObject = styles;
             context.IntermediateRoot = styles;
