@@ -1,9 +1,5 @@
 using System;
-using Avalonia.Controls;
-using Avalonia.Markup.Xaml;
 
-#pragma warning disable
-#nullable enable
 namespace CompiledAvaloniaXaml
 {
     public partial class CompiledBrushFactory
@@ -12,13 +8,10 @@ namespace CompiledAvaloniaXaml
         {
             /// <summary>
             /// Each call returns a new FASymbolIconSource, so callers never share one icon
-            /// instance; the provider argument is used only to build a context.
+            /// instance; the provider's services play no part.
             /// </summary>
-            public static global::System.Object BuildCheckmarkIcon(global::System.IServiceProvider _)
+            public static object BuildCheckmarkIcon(IServiceProvider serviceProvider)
             {
-                // The context is created but never read, so the icon does not depend on the
-                // provider's services.
-                var resources = CreateContext(_);
                 return new FluentAvalonia.UI.Controls.FASymbolIconSource()
                 {
                     Symbol = global::FluentAvalonia.UI.Controls.FASymbol.Checkmark

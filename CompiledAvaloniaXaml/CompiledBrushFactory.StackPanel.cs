@@ -10,11 +10,11 @@ namespace CompiledAvaloniaXaml
             /// </summary>
             public static object BuildStackPanel(global::System.IServiceProvider prov)
             {
-                var __context = CreateContext(prov);
+                var context = CreateContext(prov);
                 // The panel is stored as the context's IntermediateRoot before initialisation, so
                 // services resolved through the context can reach it.
-                __context.IntermediateRoot = new global::Avalonia.Controls.VirtualizingStackPanel();
-                var instance = __context.IntermediateRoot;
+                context.IntermediateRoot = new global::Avalonia.Controls.VirtualizingStackPanel();
+                var instance = context.IntermediateRoot;
                 ((global::System.ComponentModel.ISupportInitialize)instance).BeginInit();
                 ((global::System.ComponentModel.ISupportInitialize)instance).EndInit();
                 return instance;

@@ -51,7 +51,6 @@ namespace CompiledAvaloniaXaml
             /// </summary>
             public static object BuildWhiteBrushFirst(IServiceProvider serviceProvider)
             {
-                XamlIlContext.Context<Styles> xamlContext = CreateContext(serviceProvider);
                 // 0xFFFFFF packs as ARGB 0x00FFFFFF: alpha 0, red, green and blue 255.
                 return new ImmutableSolidColorBrush(0xFFFFFFu);
             }
@@ -61,7 +60,6 @@ namespace CompiledAvaloniaXaml
             /// </summary>
             public static object BuildWhiteBrushSecond(IServiceProvider serviceProvider)
             {
-                XamlIlContext.Context<Styles> xamlContext = CreateContext(serviceProvider);
                 return new ImmutableSolidColorBrush(0xFFFFFFu);
             }
         }

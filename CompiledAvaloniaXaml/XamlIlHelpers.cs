@@ -1,22 +1,6 @@
 namespace CompiledAvaloniaXaml
 {
-    using System;
-    using System.Collections.Concurrent;
-    using System.Collections.ObjectModel;
-    using System.IO;
-    using System.Reactive.Disposables;
-    using System.Threading.Tasks;
-    using _XamlNamespace = global::Avalonia.Layout;
-    using global::Avalonia.Data;
     using global::Avalonia.Data.Core;
-    using global::Avalonia.Controls;
-    using global::Avalonia.Controls.Presenters;
-    using global::Avalonia.Data.Core.Plugins;
-    using global::Avalonia.Markup.Xaml;
-    using global::Avalonia.Markup.Xaml.MarkupExtensions;
-    using global::Avalonia.Markup.Xaml.Styling;
-    using global::Avalonia.Media;
-    using global::Avalonia.Styling;
 
     internal partial class XamlIlHelpers
     {
