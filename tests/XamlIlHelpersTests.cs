@@ -5,36 +5,28 @@ using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using Avalonia.Controls;
 using Avalonia.Data;
-using Avalonia.Data.Core;
 using Avalonia.Headless.XUnit;
-using Avalonia.Markup.Xaml.MarkupExtensions.CompiledBindings;
 using Avalonia.Markup.Xaml.Templates;
 using CompiledAvaloniaXaml;
 using Xunit;
+using Page = System.Application.UI.Views.Page;
 
 namespace System.Application.Tests;
 
 public class XamlIlHelpersTests
 {
-    private static CompiledBinding Bind(IPropertyInfo property)
-    {
-        return new CompiledBinding(new CompiledBindingPathBuilder()
-            .Property(property, PropertyInfoAccessorFactory.CreateInpcPropertyAccessor)
-            .Build());
-    }
-
     [AvaloniaFact]
     public void Bindings_WriteBackOnlyThroughADescriptorWithASetter()
     {
         Assert.Same(XamlIlHelpers.CreateGetter_47(), XamlIlHelpers.CreateGetter_47());
         var scripts = new ProxyScriptManagePageViewModel { SearchText = "a" };
-        var search = new TextBox { DataContext = scripts, [!TextBox.TextProperty] = Bind(XamlIlHelpers.CreateGetter_47()) };
+        var search = new TextBox { DataContext = scripts, [!TextBox.TextProperty] = Page.Bind(XamlIlHelpers.CreateGetter_47()) };
         Assert.Equal("a", search.Text);
         search.Text = "b";
         Assert.Equal("b", scripts.SearchText);
 
         var games = new GameListPageViewModel(new ObservableCollection<SteamApp>());
-        var summary = new TextBox { DataContext = games, [!TextBox.TextProperty] = Bind(XamlIlHelpers.CreateGetter_12()) };
+        var summary = new TextBox { DataContext = games, [!TextBox.TextProperty] = Page.Bind(XamlIlHelpers.CreateGetter_12()) };
         summary.Text = "Game";
         Assert.Equal("", games.TypeFilterString);
     }
@@ -43,7 +35,7 @@ public class XamlIlHelpersTests
     public void ThreeStateEnable_TakesTheIndeterminateStateBack()
     {
         var group = new AccelerateProjectGroupDTO { ThreeStateEnable = true };
-        var check = new CheckBox { IsThreeState = true, DataContext = group, [!CheckBox.IsCheckedProperty] = Bind(XamlIlHelpers.CreateGetter_3()) };
+        var check = new CheckBox { IsThreeState = true, DataContext = group, [!CheckBox.IsCheckedProperty] = Page.Bind(XamlIlHelpers.CreateGetter_3()) };
         Assert.True(check.IsChecked);
         check.IsChecked = null;
         Assert.Null(group.ThreeStateEnable);

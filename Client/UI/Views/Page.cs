@@ -14,7 +14,7 @@ namespace System.Application.UI.Views;
 /// </summary>
 public abstract class Page : UserControl
 {
-    protected static CompiledBinding Bind(IPropertyInfo property, bool streamTask = false)
+    protected internal static CompiledBinding Bind(IPropertyInfo property, bool streamTask = false)
     {
         var path = new CompiledBindingPathBuilder().Property(property, PropertyInfoAccessorFactory.CreateInpcPropertyAccessor);
         return new CompiledBinding((streamTask ? path.StreamTask() : path).Build());
